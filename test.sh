@@ -35,6 +35,11 @@ serve OFF
 page=$(curl -s $url)
 check "a market set OFF hides its row alone" eval \
     '! grep -q trMCX <<< "$page" && [ $(grep -c "<tr id=\"Navigator1_tr" <<< "$page") = 7 ]'
+sed -i '/^64=/d' "$t/status"
+page=$(curl -s $url)
+check "a missing segment leaves its cell empty alone" eval \
+    '! grep -q trMCX <<< "$page" && grep -q "_NCDEX_Val\"></td>" <<< "$page" && grep -q "_NSX_Val\">Status 7003<" <<< "$page"'
+echo "64=Status 64" >> "$t/status"
 
 serve ON
 page=$(curl -s $url)
@@ -64,15 +69,13 @@ chosen=$(post 'Navigator1$tvsidemenu' 'sel|1')
 later=$(curl -s -b "$t/c" $url)
 check "the chosen section opens and stays open" eval 'open 1 "$chosen" && open 1 "$later" && ! open 0 "$later"'
 
-sed -i '/^64=/d' "$t/status"
+rm "$t/status"
 page=$(curl -s -w '%{http_code}' $url)
 failure()
 {
-    [[ $page == *200 ]] && grep -q $'Navigator.ascx\tPage_Load\tSystem.NullReferenceException' "$t/log" &&
-        grep -q '_MCX_Val">Status 16<' <<< "$page" && grep -q '_NCDEX_Val"></td>' <<< "$page" &&
-        grep -q '_NSX_Val"></td>' <<< "$page"
+    [[ $page == *200 ]] && grep -q $'Navigator.ascx\tPage_Load\tSystem.IO.FileNotFoundException' "$t/log"
 }
-check "a missing segment is logged and leaves the later cells empty" failure
+check "a failure while filling the panel is logged" failure
 
 echo "$pass passed, $fail failed"
 [ $fail = 0 ]

@@ -26,27 +26,26 @@ public partial class UserControls_Navigator : System.Web.UI.UserControl
             _NSEEQ.Style.Add("width", "60px");
             _NSEEQ.InnerHtml = "<B>NSE EQ</B>";
             // The table is keyed by the segment code as a string, so a code must be converted with
-            // ToString(). A missing key gives null, and ToString() on it throws, which skips every
-            // later cell and all the row hiding below.
-            _NSEEQ_Val.InnerHtml = htMktStatus[1.ToString()].ToString();
+            // ToString(). A missing key gives null, which Convert.ToString() shows as an empty cell.
+            _NSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus[1.ToString()]);
             _NSEDERV.InnerHtml = "<B>NSE F&O</B>";
-            _NSEDERV_Val.InnerHtml = htMktStatus[2.ToString()].ToString();
+            _NSEDERV_Val.InnerHtml = Convert.ToString(htMktStatus[2.ToString()]);
             _BSEEQ.InnerHtml = "<B>BSE EQ</B>";
-            _BSEEQ_Val.InnerHtml = htMktStatus[8.ToString()].ToString();
+            _BSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus[8.ToString()]);
 
             _MCX.InnerHtml = "<B>MCX</B>";
-            _MCX_Val.InnerHtml = htMktStatus[16.ToString()].ToString();
+            _MCX_Val.InnerHtml = Convert.ToString(htMktStatus[16.ToString()]);
             _NCDEX.InnerHtml = "<B>NCDEX</B>";
-            _NCDEX_Val.InnerHtml = htMktStatus[64.ToString()].ToString();
+            _NCDEX_Val.InnerHtml = Convert.ToString(htMktStatus[64.ToString()]);
 
             _NSEL.InnerHtml = "<B>NSEL</B>";
-            _NSEL_Val.InnerHtml = htMktStatus[256.ToString()].ToString();
+            _NSEL_Val.InnerHtml = Convert.ToString(htMktStatus[256.ToString()]);
 
             _MSX.InnerHtml = "<B>MCXSX</B>";
-            _MSX_Val.InnerHtml = htMktStatus[1024.ToString()].ToString();
+            _MSX_Val.InnerHtml = Convert.ToString(htMktStatus[1024.ToString()]);
 
             _NSX.InnerHtml = "<B>NSX</B>";
-            _NSX_Val.InnerHtml = htMktStatus[7003.ToString()].ToString();
+            _NSX_Val.InnerHtml = Convert.ToString(htMktStatus[7003.ToString()]);
 
             // Only the exact value "OFF" hides a row. A missing session entry turns into an empty
             // string and leaves the row visible.

@@ -20,8 +20,7 @@ public partial class UserControls_Navigator : System.Web.UI.UserControl
     {
         try
         {
-            System.Collections.Hashtable htMktStatus = new System.Collections.Hashtable();
-            htMktStatus = CommonMethods.GetMarketStatus();
+            Hashtable htMktStatus = CommonMethods.GetMarketStatus();
 
             _NSEEQ.Style.Add("width", "60px");
             _NSEEQ.InnerHtml = "<B>NSE EQ</B>";

@@ -24,27 +24,27 @@ public partial class UserControls_Navigator : System.Web.UI.UserControl
 
             _NSEEQ.Style.Add("width", "60px");
             _NSEEQ.InnerHtml = "<B>NSE EQ</B>";
-            // The table is keyed by the segment code as a string, so a code must be converted with
-            // ToString(). A missing key gives null, which Convert.ToString() shows as an empty cell.
-            _NSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus[1.ToString()]);
+            // The table is keyed by the segment code as a string. A missing key gives null, which
+            // Convert.ToString() shows as an empty cell.
+            _NSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus["1"]);
             _NSEDERV.InnerHtml = "<B>NSE F&O</B>";
-            _NSEDERV_Val.InnerHtml = Convert.ToString(htMktStatus[2.ToString()]);
+            _NSEDERV_Val.InnerHtml = Convert.ToString(htMktStatus["2"]);
             _BSEEQ.InnerHtml = "<B>BSE EQ</B>";
-            _BSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus[8.ToString()]);
+            _BSEEQ_Val.InnerHtml = Convert.ToString(htMktStatus["8"]);
 
             _MCX.InnerHtml = "<B>MCX</B>";
-            _MCX_Val.InnerHtml = Convert.ToString(htMktStatus[16.ToString()]);
+            _MCX_Val.InnerHtml = Convert.ToString(htMktStatus["16"]);
             _NCDEX.InnerHtml = "<B>NCDEX</B>";
-            _NCDEX_Val.InnerHtml = Convert.ToString(htMktStatus[64.ToString()]);
+            _NCDEX_Val.InnerHtml = Convert.ToString(htMktStatus["64"]);
 
             _NSEL.InnerHtml = "<B>NSEL</B>";
-            _NSEL_Val.InnerHtml = Convert.ToString(htMktStatus[256.ToString()]);
+            _NSEL_Val.InnerHtml = Convert.ToString(htMktStatus["256"]);
 
             _MSX.InnerHtml = "<B>MCXSX</B>";
-            _MSX_Val.InnerHtml = Convert.ToString(htMktStatus[1024.ToString()]);
+            _MSX_Val.InnerHtml = Convert.ToString(htMktStatus["1024"]);
 
             _NSX.InnerHtml = "<B>NSX</B>";
-            _NSX_Val.InnerHtml = Convert.ToString(htMktStatus[7003.ToString()]);
+            _NSX_Val.InnerHtml = Convert.ToString(htMktStatus["7003"]);
 
             // Only the exact value "OFF" hides a row. A missing session entry turns into an empty
             // string and leaves the row visible.
